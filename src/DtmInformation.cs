@@ -7,8 +7,7 @@ namespace MELSALIO.FXM.ConfigurationDataTypes
     {
         #region Constructors
         /// <summary>
-        /// Every string starts as empty rather than null. This matters because SetDescriptor and
-        /// SetTag only assign while the current value is not null.
+        /// Every string starts as empty rather than null.
         /// </summary>
         public DtmInformation()
         {
@@ -44,9 +43,8 @@ namespace MELSALIO.FXM.ConfigurationDataTypes
         public string Descriptor { get; private set; }
         public void SetDescriptor(string value)
         {
-            // The check is on the current value, not the new one. Setting null once makes every
-            // later SetDescriptor call do nothing.
-            if (Descriptor != null)
+            // A null value is ignored and the current Descriptor is kept.
+            if (value != null)
             {
                 Descriptor = value;
             }
@@ -58,9 +56,8 @@ namespace MELSALIO.FXM.ConfigurationDataTypes
         public string Tag { get; private set; }
         public void SetTag(string value)
         {
-            // Same rule as SetDescriptor: after Tag is set to null, this setter no longer changes
-            // it.
-            if (Tag != null)
+            // Same rule as SetDescriptor: a null value is ignored.
+            if (value != null)
             {
                 Tag = value;
             }

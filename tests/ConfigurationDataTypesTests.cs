@@ -63,5 +63,22 @@ namespace MELSALIO.FXM.ConfigurationDataTypes.Tests
 
             Assert.Same(connection, Assert.Single(data.CipConnections));
         }
+
+        /// <summary>
+        /// A null descriptor or tag is ignored, and the next value is taken.
+        /// </summary>
+        [Fact]
+        public void DtmSettersIgnoreNullAndTakeTheNextValue()
+        {
+            var dtm = new DtmInformation();
+            dtm.SetDescriptor(null);
+            dtm.SetDescriptor("Node 12");
+            dtm.SetTag("Drive_A");
+            dtm.SetTag(null);
+            dtm.SetTag("Drive_B");
+
+            Assert.Equal("Node 12", dtm.Descriptor);
+            Assert.Equal("Drive_B", dtm.Tag);
+        }
     }
 }
