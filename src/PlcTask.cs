@@ -27,13 +27,13 @@ namespace MELSALIO.FXM.ConfigurationDataTypes
             }
             set
             {
-                // The name is stored before parsing, so if the parse throws, Name keeps the new
-                // value while Type keeps the previous one.
-                _name = value;
                 // Enum.Parse is case-sensitive here and accepts only names such as "MAST" or
                 // "AUX1"; a null name throws ArgumentNullException, and an empty or unknown name
                 // throws ArgumentException. A numeric string such as "2" also parses, giving AUX0.
                 Type = (PlcTaskType) Enum.Parse(typeof (PlcTaskType), value);
+                // The name is stored after parsing, so if the parse throws, Name and Type both
+                // keep their previous values.
+                _name = value;
             }
         }
 

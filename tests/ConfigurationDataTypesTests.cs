@@ -33,7 +33,7 @@ namespace MELSALIO.FXM.ConfigurationDataTypes.Tests
         }
 
         /// <summary>
-        /// A task's name sets its type; a name that is not a task type throws and keeps the type.
+        /// A task's name sets its type; a name that is not a task type throws and keeps the name and type.
         /// </summary>
         [Fact]
         public void PlcTaskNameSetsTypeAndRejectsUnknownNames()
@@ -46,6 +46,7 @@ namespace MELSALIO.FXM.ConfigurationDataTypes.Tests
             Assert.Throws<ArgumentException>(() => task.Name = "aux1");
             Assert.Throws<ArgumentException>(() => task.Name = "SLOW");
             Assert.Equal(PlcTaskType.AUX2, task.Type);
+            Assert.Equal("AUX2", task.Name);
         }
 
         /// <summary>
